@@ -59,6 +59,25 @@ public partial class VBotGirlWrapper : Wrapper
 		DynamicValueDictionary.Set("Varwin.Public.VarwinBot.TextBubbleHideType.Automatic", Varwin.Public.VarwinBot.TextBubbleHideType.Automatic);
 		DynamicValueDictionary.Set("Varwin.Public.VarwinBot.TextBubbleHideType.Never", Varwin.Public.VarwinBot.TextBubbleHideType.Never);
 	}
+
+	public event Action VarwinBot_bdf38dd8_BotTargetReached;
+	public event Action VarwinBot_bdf38dd8_BotPathPointReached;
+	public event Action VarwinBot_bdf38dd8_SpeechCompleted;
+
+	private void VarwinBot_bdf38dd8_BotTargetReachedInvoke()
+	{
+		VarwinBot_bdf38dd8_BotTargetReached?.Invoke();
+	}
+
+	private void VarwinBot_bdf38dd8_BotPathPointReachedInvoke()
+	{
+		VarwinBot_bdf38dd8_BotPathPointReached?.Invoke();
+	}
+
+	private void VarwinBot_bdf38dd8_SpeechCompletedInvoke()
+	{
+		VarwinBot_bdf38dd8_SpeechCompleted?.Invoke();
+	}
 			
 
 
