@@ -39,7 +39,7 @@ public class VBotGirlWrapperTests
 		wrapper.VarwinBot_bdf38dd8_SetMaxTraversableSlope("");
 
 		Assert.Equal(30f, wrapper.VarwinBot_bdf38dd8.MaxTraversableSlope);
-		Assert.Contains("VarwinBot_bdf38dd8_SetMaxTraversableSlope", errors.ToString());
+		Assert.StartsWith("VarwinBot_bdf38dd8_SetMaxTraversableSlope: parameter 0", errors.ToString());
 	}
 
 	[Fact]
