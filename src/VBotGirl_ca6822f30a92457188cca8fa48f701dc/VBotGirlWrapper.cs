@@ -10,9 +10,6 @@ using UnityEngine.Events;
 using TMPro;
 using UnityEngine.Networking;
 using Unity.Netcode;
-using Varwin.Public;
-using Varwin;
-using Varwin.Multiplayer;
 
 namespace Varwin.Types.VBotGirl_b0520e75b0b4403a9bdfdcb4a16ad8ba
 {
